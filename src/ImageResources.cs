@@ -6,8 +6,7 @@ internal sealed class ImageResources {
     
     internal static global::System.Resources.ResourceManager GetResourceManager() {
         if (object.ReferenceEquals(resourceMan, null)) {
-            global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(dc.awa(1197359450), typeof(ImageResources).Assembly);
-            resourceMan = temp;
+            resourceMan = new global::System.Resources.ResourceManager(dc.awa(1197359450), typeof(ImageResources).Assembly);
         }
         return resourceMan;
     }
